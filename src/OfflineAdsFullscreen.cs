@@ -18,6 +18,10 @@ public class OfflineAdsFullscreen : MonoBehaviour
 
     public void ShowAd()
     {
+        AdsManager.PauseByAds(true);
+        this.CloseButton.SetActive(false);
+        this.gameObject.SetActive(true);
+        this.timeToEnableCoseButton = Time.realtimeSinceStartup + 3f;
     }
 
     public void CloseButtonClick()
