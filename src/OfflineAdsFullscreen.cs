@@ -9,7 +9,7 @@ public class OfflineAdsFullscreen : MonoBehaviour
 {
     public GameObject CloseButton;
 
-    private float timeToEnableCoseButton;
+    private float timeToEnableCloseButton;
 
     public virtual void Click()
     {
@@ -21,7 +21,7 @@ public class OfflineAdsFullscreen : MonoBehaviour
         AdsManager.PauseByAds(true);
         this.CloseButton.SetActive(false);
         this.gameObject.SetActive(true);
-        this.timeToEnableCoseButton = Time.realtimeSinceStartup + 3f;
+        this.timeToEnableCloseButton = Time.realtimeSinceStartup + 3f;
     }
 
     public void CloseButtonClick()
@@ -46,7 +46,7 @@ public class OfflineAdsFullscreen : MonoBehaviour
     {
        // Real time since startup ignores Time.timeScale, so the countdown keeps running while the
        // game is paused for the ad.
-       if(Time.realtimeSinceStartup > this.timeToEnableCoseButton)
+       if(Time.realtimeSinceStartup > this.timeToEnableCloseButton)
        {
            this.CloseButton.SetActive(true);
        }
