@@ -34,7 +34,7 @@ public class OfflineAdsFullscreen : MonoBehaviour
 		OfflineAdsFullscreen[] offlineAdsFullscreenScriptArray = this.transform.parent.GetComponentsInChildren<OfflineAdsFullscreen>(true);
 		if (offlineAdsFullscreenScriptArray != null)
 		{
-			for (int i = 0; i < (int)offlineAdsFullscreenScriptArray.Length; i++)
+			for (int i = 0; i < offlineAdsFullscreenScriptArray.Length; i++)
 			{
 				OfflineAdsFullscreen offlineAdsFullscreenScript = offlineAdsFullscreenScriptArray[i];
 				offlineAdsFullscreenScript.gameObject.SetActive(false);
